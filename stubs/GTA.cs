@@ -359,7 +359,7 @@ namespace GTA
         /// <summary>
         /// The number of ticks the host has delivered.
         /// </summary>
-        public static int FrameCount { get; internal set; }
+        internal static int FrameCount { get; set; }
 
         public static bool IsKeyPressed(Keys key)
         {
