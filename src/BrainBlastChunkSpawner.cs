@@ -464,8 +464,9 @@ internal class BrainBlastChunkSpawner : GTA.Script
         if (Game.Player.Character.IsInVehicle())
         {
             // The speed is compared directly with the menu value. Below that threshold, run-over
-            // bursts never happen.
-            if (Game.Player.Character.CurrentVehicle.Speed >= BrainBlastSettingsMenu.settingsVehSpeedRequired.Value)
+            // bursts never happen. As in the shooting case, a minimum chunk count above the
+            // maximum spawns nothing, so Random.Next never throws.
+            if (Game.Player.Character.CurrentVehicle.Speed >= BrainBlastSettingsMenu.settingsVehSpeedRequired.Value && BrainBlastSettingsMenu.settingsVehMinChunk.Value <= BrainBlastSettingsMenu.settingsVehMaxChunk.Value)
             {
                 // Only peds within 10 units of the vehicle's position are considered.
                 foreach (Ped ped in World.GetNearbyPeds(Game.Player.Character.CurrentVehicle.Position, 10f))
@@ -482,10 +483,10 @@ internal class BrainBlastChunkSpawner : GTA.Script
                             // entities that are not added to the list below.
                             entity.IsPersistent = true;
 
-                            // The player's own vehicle is left out so cleanup never removes it.
-                            // Chunk props are also left out, because they are tracked separately
-                            // in brainChunkList.
-                            if (!BrainBlastEntityCleanup.entityList.Contains(entity) && entity.Exists() && entity != Game.Player.Character.CurrentVehicle && entity.Model != "p_brain_chunk_s")
+                            // The player and the player's own vehicle are left out so cleanup
+                            // never removes them. Chunk props are also left out, because they are
+                            // tracked separately in brainChunkList.
+                            if (!BrainBlastEntityCleanup.entityList.Contains(entity) && entity.Exists() && entity != Game.Player.Character && entity != Game.Player.Character.CurrentVehicle && entity.Model != "p_brain_chunk_s")
                             {
                                 BrainBlastEntityCleanup.entityList.Add(entity);
                             }
@@ -493,8 +494,9 @@ internal class BrainBlastChunkSpawner : GTA.Script
 
                         // The chunk count and force for a run-over come from the vehicle settings,
                         // not from the current weapon. The spawn point is the dead ped's head
-                        // bone, because there is no crosshair hit in this case.
-                        for (int c = 0; c < new System.Random().Next(BrainBlastSettingsMenu.settingsVehMinChunk.Value, BrainBlastSettingsMenu.settingsVehMaxChunk.Value); c++)
+                        // bone, because there is no crosshair hit in this case. The count is drawn
+                        // once, up to and including the maximum.
+                        for (int c = 0, count = new System.Random().Next(BrainBlastSettingsMenu.settingsVehMinChunk.Value, BrainBlastSettingsMenu.settingsVehMaxChunk.Value + 1); c < count; c++)
                         {
                             Prop chunkObject = World.CreateProp("p_brain_chunk_s", ped.Bones[Bone.SkelHead].Position, false, false);
                             // As in the shooting case, the menu list indices serve directly as the
@@ -582,8 +584,8 @@ internal class BrainBlastChunkSpawner : GTA.Script
                         // The upper bound is Next's exclusive limit plus one, so the configured
                         // maximum can actually be reached. For example, min 2 and max 4 gives 2, 3
                         // or 4 chunks. With the default values of 0 and 0, the call is Next(0, 1),
-                        // which always returns 0, so nothing spawns.
-                        for (int i = 0; i < new System.Random().Next(wpnMinAmount, wpnMaxAmount + 1); i++)
+                        // which always returns 0, so nothing spawns. The count is drawn once.
+                        for (int i = 0, count = new System.Random().Next(wpnMinAmount, wpnMaxAmount + 1); i < count; i++)
                         {
                             Prop chunkObject = World.CreateProp("p_brain_chunk_s", crosshairHitPos, false, false);
                             // The force bounds are menu list indices used as plain magnitudes, so

@@ -1,7 +1,9 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using GTA;
 using GTA.Math;
+using LemonUI.Menus;
 using Xunit;
 using static BrainBlastEntityCleanup;
 using static BrainBlastSettingsMenu;
@@ -147,14 +149,15 @@ public class ChunkTests
     }
 
     /// <summary>
-    /// The player's vehicle at the speed, next to a dead ped that the player damaged, and a dead
-    /// ped that the player did not damage.
+    /// The player in a vehicle at the speed, next to a dead ped that the player damaged, and a
+    /// dead ped that the player did not damage.
     /// </summary>
     private static Ped RunOverScene(float speed)
     {
         Vehicle vehicle = World.CreateVehicle("adder", new Vector3(5.5f, 0f, 0f));
         vehicle.Speed = speed;
         Player.CurrentVehicle = vehicle;
+        Player.Position = vehicle.Position;
         Ped ped = World.CreatePed("a_m_y_hipster_01", new Vector3(5f, 0f, 0f));
         ped.IsDead = true;
         ped.Damage(Player);
@@ -185,6 +188,42 @@ public class ChunkTests
         RunOverScene(settingsVehSpeedRequired.Value - 1);
         ScriptHost.Tick();
         Assert.Empty(Chunks());
+
+        // A min above the max, as a settings file gives it at start before the menu's handlers
+        // run: nothing bursts, and the tick does not throw.
+        FieldInfo sliderValue = typeof(NativeSliderItem).GetField("value", BindingFlags.NonPublic | BindingFlags.Instance);
+        sliderValue.SetValue(settingsVehMinChunk, settingsVehMaxChunk.Value + 1);
+        try
+        {
+            NewScene();
+            RunOverScene(settingsVehSpeedRequired.Value);
+            ScriptHost.Tick();
+            Assert.Empty(Chunks());
+        }
+        finally
+        {
+            sliderValue.SetValue(settingsVehMinChunk, 25);
+        }
+
+        // With min 0 and max 1, some burst reaches the max.
+        settingsVehMinChunk.Value = 0;
+        settingsVehMaxChunk.Value = 1;
+        try
+        {
+            int[] counts = Enumerable.Range(0, 40).Select(trial =>
+            {
+                NewScene();
+                RunOverScene(settingsVehSpeedRequired.Value);
+                ScriptHost.Tick();
+                return Chunks().Length;
+            }).ToArray();
+            Assert.Contains(1, counts);
+        }
+        finally
+        {
+            settingsVehMaxChunk.Value = 45;
+            settingsVehMinChunk.Value = 25;
+        }
     }
 
     [Fact]
