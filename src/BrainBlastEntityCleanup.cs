@@ -60,7 +60,7 @@ public class BrainBlastEntityCleanup : Script
                 if (brainChunkList.Count > 50)
                     brainChunkList[0].Delete();
 
-                for (int i = 0; i < brainChunkList.Count; i++)
+                for (int i = brainChunkList.Count - 1; i >= 0; i--)
                 {
                     if (!brainChunkList[i].Exists())
                         brainChunkList.RemoveAt(i);
