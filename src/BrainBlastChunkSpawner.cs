@@ -24,9 +24,9 @@ internal class BrainBlastChunkSpawner : GTA.Script
     public static float wpnMinForce;
     public static float wpnMaxForce;
 
-    public BrainBlastChunkSpawner() : base()
+    public BrainBlastChunkSpawner()
     {
-        this.Tick += new EventHandler(BrainChunks_Tick);
+        Tick += BrainChunks_Tick;
     }
 
     private void BrainChunks_Tick(object sender, EventArgs e)

@@ -1316,7 +1316,7 @@ public partial class BrainBlastSettingsMenu : GTA.Script
         // is rewritten with the values just loaded. The path is relative, so it resolves against
         // the process working directory, and WriteAllLines replaces any existing file. An IO
         // exception here is not caught and leaves the constructor.
-        File.WriteAllLines("scripts\\" + "Brain Blast" + " Settings" + ".ini", BrainBlastSettingsINI);
+        File.WriteAllLines("scripts\\Brain Blast Settings.ini", BrainBlastSettingsINI);
 
     }
 }
